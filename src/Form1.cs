@@ -151,7 +151,11 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             bocniPanel.Top = btn_vysledky.Top;
             bocniPanel.Visible = true;
             // Opens the file with its associated program, resolved against the working directory.
-            Process.Start("ZobrazniVysledku.xlsx");
+            // Mono does not reach that program by itself, so on Unix xdg-open is asked for it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "ZobrazniVysledku.xlsx");
+            else
+                Process.Start("ZobrazniVysledku.xlsx");
         }
 
         //ukonceni

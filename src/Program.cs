@@ -15,6 +15,9 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             // Must run before any window is created, or WinForms throws because text rendering is
             // already fixed.
             Application.SetCompatibleTextRenderingDefault(false);
+            // Creates the Splh database with its tables and seeded competitors when it is missing.
+            using (var db = new Data.SplhDbContext())
+                db.Database.EnsureCreated();
             Application.Run(new Form1());
         }
     }
