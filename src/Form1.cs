@@ -62,8 +62,8 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             // until both x and y have arrived.
             readHolder.Buffer = new byte[1024];
             readHolder.bufferText = new StringBuilder();
-            // Starts the read loop, and each ReadHandler call queues the next read with the same
-            // holder.
+            // Starts the read loop, and each ReadHandler call that received bytes queues the next
+            // read with the same holder.
             readHolder.Stream.BeginRead(readHolder.Buffer, 0, readHolder.Buffer.Length, ReadHandler, readHolder);
             if (ccPripojeni1.stavPripojeni == true)
             {
@@ -131,8 +131,9 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                     readHolder.bufferText = new StringBuilder();
 
                 }// Конец получения и записи значений времени для 1 лыжника
+                // No bytes means the unit closed the connection, so the loop ends there.
+                readHolder.Stream.BeginRead(readHolder.Buffer, 0, readHolder.Buffer.Length, ReadHandler, readHolder);
             }
-            readHolder.Stream.BeginRead(readHolder.Buffer, 0, readHolder.Buffer.Length, ReadHandler, readHolder);
         }
 
         //Tlačítko Pridat

@@ -1,4 +1,3 @@
-using BrareVel.BezdratovaCasomira.WinFormsApp.Data;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -22,10 +21,8 @@ namespace BezdratovaCasomira.Tests
             Pick(1, 0, 2);
             Click(Pridat, "btn_ulozit");
 
-            int zavodId = Field<Zavod>(Pridat, "zavod").Id;
             Assert.Equal(new[] { "12.34 1 2 1", "15.02 2 2 3" },
                 SavedInRace().Select(v => string.Join(" ", v.Cas.ToString(CultureInfo.InvariantCulture), v.Lano, v.Kolo, v.ZavodnikId)));
-            Assert.All(SavedInRace(), v => Assert.Equal(zavodId, v.ZavodId));
             Assert.Equal("", Field<Label>(Pridat, "lbl_cas1").Text);
         }
 

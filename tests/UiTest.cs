@@ -14,11 +14,13 @@ using Xunit;
 namespace BezdratovaCasomira.Tests
 {
     /// <summary>
-    /// Starts the program's main window on the Splh database, each test in a race of its own.
+    /// Starts the program's main window on the Splh database, each test in a race of its own that
+    /// is removed, with its performances, afterwards.
     /// </summary>
     public abstract class UiTest : IDisposable
     {
         protected readonly Form1 form;
+        readonly Zavod zavod;
         /// <summary>Captions of the modal dialogs answered so far.</summary>
         protected readonly List<string> captions = new List<string>();
         readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -27,7 +29,7 @@ namespace BezdratovaCasomira.Tests
         {
             using (var db = new SplhDbContext())
                 db.Database.EnsureCreated();
-            new ZavodServices().CreateZavod();
+            zavod = new ZavodServices().CreateZavod();
             form = new Form1();
             form.Show();
         }
@@ -37,6 +39,11 @@ namespace BezdratovaCasomira.Tests
             answerer.Dispose();
             form.Close();
             form.Dispose();
+            using (var db = new SplhDbContext())
+            {
+                db.ZavodSet.Remove(zavod);
+                db.SaveChanges();
+            }
         }
 
         protected static T Field<T>(object owner, string name)
@@ -100,9 +107,8 @@ namespace BezdratovaCasomira.Tests
 
         protected List<VykonZavodnika> SavedInRace()
         {
-            int zavodId = Field<Zavod>(Pridat, "zavod").Id;
             using (var db = new SplhDbContext())
-                return db.VykonZavodnikaSet.Where(v => v.ZavodId == zavodId).OrderBy(v => v.Lano).ToList();
+                return db.VykonZavodnikaSet.Where(v => v.ZavodId == zavod.Id).OrderBy(v => v.Lano).ToList();
         }
     }
 }
