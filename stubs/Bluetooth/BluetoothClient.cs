@@ -110,7 +110,9 @@ namespace InTheHand.Net.Sockets
             BluetoothDeviceInfo device = DevicesInRange().First(d => d.DeviceAddress.Equals(remoteAddress));
             return connection.BeginConnect(device.Host, device.Port, result =>
             {
-                connection.EndConnect(result);
+                // A device that does not answer leaves the client unconnected, and GetStream says so.
+                try { connection.EndConnect(result); }
+                catch (SocketException) { }
                 requestCallback?.Invoke(result);
             }, state);
         }
