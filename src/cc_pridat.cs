@@ -29,25 +29,18 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
         }
 
         /// <summary>
-        /// Time for rope 1 as the unit sends it. Set from the read callback, so the label changes on
-        /// the UI thread.
+        /// Time for rope 1 as the unit sends it.
         /// </summary>
-        public string lano1
-        {
-            set
-            {
-                if (lbl_cas1.InvokeRequired) this.Invoke((MethodInvoker)(() => lbl_cas1.Text = value));
-                else lbl_cas1.Text = value;
-            }
-        }
+        public string lano1 { set { ukazCas(lbl_cas1, value); } }
+        public string lano2 { set { ukazCas(lbl_cas2, value); } }
 
-        public string lano2
+        /// <summary>
+        /// Set from the read callback, so the label changes on the UI thread.
+        /// </summary>
+        private void ukazCas(Label cas, string value)
         {
-            set
-            {
-                if (lbl_cas2.InvokeRequired) this.Invoke((MethodInvoker)(() => lbl_cas2.Text = value));
-                else lbl_cas2.Text = value;
-            }
+            if (cas.InvokeRequired) this.Invoke((MethodInvoker)(() => cas.Text = value));
+            else cas.Text = value;
         }
 
         //Tlačítko Uložit
