@@ -79,7 +79,18 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
         private void ReadHandler(IAsyncResult result)
         {
             ReadHolder readHolder = (ReadHolder)result.AsyncState;
-            int count = readHolder.Stream.EndRead(result);
+            int count;
+            // Closing the stream, when the form closes or the unit is disconnected, ends the
+            // pending read with an exception, and so ends the loop.
+            try
+            {
+                count = readHolder.Stream.EndRead(result);
+            }
+            catch (Exception ex) when (ex is ObjectDisposedException || ex is IOException)
+            {
+                Debug.WriteLine(ex);
+                return;
+            }
             if (count > 0)
             {
                 // Only the first count bytes are new. Encoding.Default is the system ANSI code
@@ -94,9 +105,9 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                 if (readHolder.bufferText.ToString().Contains("x") && readHolder.bufferText.ToString().Contains("y"))
                 {
                     string textBuff = readHolder.bufferText.ToString();//буфферный текст сохраняется в переменную
-                    // With "x12.34;1y", x is at 0 and y at 8, giving "12.34;1y". The text before
+                    // With "x12.34;1y", x is at 0 and y at 8, giving "12.34;1". The text before
                     // ';' ("12.34") goes to the track that follows it.
-                    string textBuff2 = textBuff.Substring(textBuff.IndexOf("x") + 1, textBuff.IndexOf("y"));
+                    string textBuff2 = textBuff.Substring(textBuff.IndexOf("x") + 1, textBuff.IndexOf("y") - textBuff.IndexOf("x") - 1);
                     if(textBuff2.Contains(";1"))
                     {
                         string laikaNaformat = textBuff2.Substring(0, textBuff2.IndexOf(";"));
@@ -107,14 +118,14 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                         string laikaNaformat = textBuff2.Substring(0, textBuff2.IndexOf(";"));
                         cc_pridat.lano2 = laikaNaformat;
                     }
-                    // Drops the first message, x through y. For example, "x12.34;1yx15.02;2y"
-                    // leaves "x15.02;2y", which is parsed below as track 2.
-                    readHolder.bufferText.Remove(textBuff.IndexOf("x"), textBuff.IndexOf("y") - textBuff.IndexOf("x") + 1);
+                    // Drops the first message through its y, with anything before it. For example,
+                    // "x12.34;1yx15.02;2y" leaves "x15.02;2y", which is parsed below as track 2.
+                    readHolder.bufferText.Remove(0, textBuff.IndexOf("y") + 1);
 
                     if (readHolder.bufferText.ToString().Contains("x") && readHolder.bufferText.ToString().Contains("y"))
                     {
                         string textBuff3 = readHolder.bufferText.ToString();//буфферный текст сохраняется в переменную
-                        string textBuff4 = textBuff3.Substring(textBuff3.IndexOf("x") + 1, textBuff3.IndexOf("y"));
+                        string textBuff4 = textBuff3.Substring(textBuff3.IndexOf("x") + 1, textBuff3.IndexOf("y") - textBuff3.IndexOf("x") - 1);
                         if (textBuff4.Contains(";1"))
                         {
                             string laikaNaformat2 = textBuff4.Substring(0, textBuff4.IndexOf(";"));
@@ -126,9 +137,10 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                             cc_pridat.lano2 = laikaNaformat2;
                         }
                     }
-                    // At most two messages are taken per read, and whatever remains, complete or
-                    // not, is discarded here.
-                    readHolder.bufferText = new StringBuilder();
+                    // At most two messages are taken per read. A second one is dropped here through
+                    // its y, and what follows, such as the start of the next message, waits for the
+                    // next read.
+                    readHolder.bufferText.Remove(0, readHolder.bufferText.ToString().IndexOf("y") + 1);
 
                 }// Конец получения и записи значений времени для 1 лыжника
                 // No bytes means the unit closed the connection, so the loop ends there.

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -27,6 +28,8 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
         private void btn_najit_Click(object sender, EventArgs e)
         {
             bocniPanel_menuPripojeni.Top = btn_najit.Top;
+            // Off until hledani ends, so that one search runs at a time.
+            btn_najit.Enabled = false;
             // Device discovery blocks until it finishes, so it runs off the UI thread. hledani
             // sends every control change back through Invoke.
             Thread thr_Hledani = new Thread(hledani);
@@ -39,6 +42,11 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             btn_pripoj.Enabled = true;
             btn_pripoj.Image = Properties.Resources.PRIPOJikonaWhite;
             cmbBox_nazevPortu.Items.Clear();
+            // Clearing the items leaves the name in the box, which would let Připojit run with no device.
+            cmbBox_nazevPortu.Text = "";
+            // Closing the client closes the stream that Form1 reads, which ends its read loop.
+            localClient.Close();
+            stavPripojeni = false;
             // Unpairs this fixed address, whatever item the list holds.
             BluetoothSecurity.RemoveDevice(BluetoothAddress.Parse("00:18:E4:40:00:06"));
             btn_odpoj.Image = Properties.Resources.ODPOJikonaBlack;
@@ -53,8 +61,10 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             if (cmbBox_nazevPortu.Text == "BezdratovaCasomira")
             {
                 // The last argument is the prefilled PIN. Cancel returns an empty string, which
-                // goes to PairRequest unchanged.
+                // ends the attempt.
                 string pinPar = Interaction.InputBox("Zadejte PIN", "Připojuju se k " + cmbBox_nazevPortu.Text, "6464");
+                if (pinPar == "")
+                    return;
                 // Items are the BluetoothDeviceInfo objects added in hledani, so the cast holds
                 // for any selection.
                 BluetoothDeviceInfo asd = (BluetoothDeviceInfo)cmbBox_nazevPortu.SelectedItem;
@@ -69,12 +79,6 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                     btn_odpoj.Enabled = true;
                     localClient.BeginConnect(asd.DeviceAddress, BluetoothService.SerialPort, new AsyncCallback(Connect), asd);
                     MessageBox.Show("Párování se zařízením " + cmbBox_nazevPortu.Text + " proběhlo úspěšně", "Spárováno se zařízením " + cmbBox_nazevPortu.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // Set before raising Connected, because Form1's handler checks this flag
-                    // before changing its status icon.
-                    stavPripojeni = true;
-                    // Raised without a null check, so a handler must be attached first. Form1
-                    // attaches it each time it shows this control.
-                    Connected(null, EventArgs.Empty);
                 }
                 else
                 {
@@ -82,8 +86,35 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                 }
             }
         }
+        /// <summary>
+        /// Completes the connection begun in btn_pripoj_Click. Connected is raised on the UI thread
+        /// only once the connection is made; a failure is shown instead.
+        /// </summary>
         private void Connect(IAsyncResult result)
         {
+            try
+            {
+                localClient.EndConnect(result);
+            }
+            catch (SocketException)
+            {
+                this.Invoke((MethodInvoker)(() => MessageBox.Show("Nepodařilo se navázat spojení", "Selhání spojení se zařízením " + ((BluetoothDeviceInfo)result.AsyncState).DeviceName, MessageBoxButtons.OK, MessageBoxIcon.Error)));
+                return;
+            }
+            catch (ObjectDisposedException)
+            {
+                // Odpojit closed the client before the device answered.
+                return;
+            }
+            this.Invoke((MethodInvoker)(() =>
+            {
+                // Set before raising Connected, because Form1's handler checks this flag
+                // before changing its status icon.
+                stavPripojeni = true;
+                // Raised without a null check, so a handler must be attached first. Form1
+                // attaches it each time it shows this control.
+                Connected(null, EventArgs.Empty);
+            }));
         }
         public event EventHandler Connected;
         public string ComPort { get; set; }
@@ -123,8 +154,6 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             if (cmbBox_nazevPortu.InvokeRequired) this.Invoke((MethodInvoker)(() => cmbBox_nazevPortu.DisplayMember = "DeviceName"));
             else cmbBox_nazevPortu.DisplayMember = "DeviceName";
 
-            if (btn_najit.InvokeRequired) this.Invoke((MethodInvoker)(() => btn_najit.Enabled = false));
-            else btn_najit.Enabled = false;
             this.Invoke((MethodInvoker)(() => btn_najit.Enabled = true));
             this.Invoke((MethodInvoker)(() => btn_najit.TextAlign = ContentAlignment.MiddleCenter));
             this.Invoke((MethodInvoker)(() => btn_najit.Text = "  NAJÍT"));

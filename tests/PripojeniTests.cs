@@ -21,7 +21,8 @@ namespace BezdratovaCasomira.Tests
 
         public PripojeniTests()
         {
-            unit.Start();
+            // Its queue holds one caller that it has not taken yet.
+            unit.Start(0);
             Environment.SetEnvironmentVariable("BLUETOOTH_DEVICES", "Telefon|11:22:33:44:55:66|0000|127.0.0.1:9;"
                 + "BezdratovaCasomira|00:18:E4:40:00:06|6464|127.0.0.1:" + ((IPEndPoint)unit.LocalEndpoint).Port);
             pripojeni = Field<ccPripojeni>(form, "ccPripojeni1");
@@ -78,7 +79,40 @@ namespace BezdratovaCasomira.Tests
                 Thread.Sleep(300);
                 Send(stream, "5;2y");
                 Pump(() => Cas("2") == "17.55");
+                Send(stream, "x18.01;1yx19.2");
+                Thread.Sleep(300);
+                Send(stream, "0;2y");
+                Pump(() => Cas("1") == "18.01" && Cas("2") == "19.20");
+                Send(stream, "\r\nx20.11;1y");
+                Pump(() => Cas("1") == "20.11");
+                Send(stream, "x21.12;2y\r\nx22.13;1y");
+                Pump(() => Cas("1") == "22.13" && Cas("2") == "21.12");
             }
+        }
+
+        [Fact]
+        public void UnitAnsweringLate_IsReadOnceConnected()
+        {
+            using (TcpClient first = new TcpClient())
+            {
+                first.Connect((IPEndPoint)unit.LocalEndpoint);
+                Pair("6464");
+                unit.AcceptTcpClient().Close();
+                using (TcpClient client = unit.AcceptTcpClient())
+                {
+                    Send(client.GetStream(), "x12.34;1y");
+                    Pump(() => Cas("1") == "12.34");
+                }
+            }
+        }
+
+        [Fact]
+        public void UnitNotAnswering_ShowsTheFailure()
+        {
+            unit.Stop();
+            Pair("6464");
+            Pump(() => captions.Contains("Selhání spojení se zařízením BezdratovaCasomira"));
+            Assert.False(pripojeni.stavPripojeni);
         }
 
         [Fact]
@@ -94,10 +128,18 @@ namespace BezdratovaCasomira.Tests
         public void Disconnect_UnpairsAndTurnsConnectBackOn()
         {
             Pair("6464");
-            Click(pripojeni, "btn_odpoj");
+            using (TcpClient client = unit.AcceptTcpClient())
+            {
+                Pump(() => pripojeni.stavPripojeni);
+                Click(pripojeni, "btn_odpoj");
+                client.ReceiveTimeout = 5000;
+                Assert.Equal(0, client.GetStream().Read(new byte[1], 0, 1));
+            }
+            Assert.False(pripojeni.stavPripojeni);
             Assert.Empty(zarizeni.Items);
             Assert.True(Field<Button>(pripojeni, "btn_pripoj").Enabled);
             Assert.False(Field<Button>(pripojeni, "btn_odpoj").Enabled);
+            Click(pripojeni, "btn_pripoj");
             Assert.False(BluetoothSecurity.RemoveDevice(BluetoothAddress.Parse("00:18:E4:40:00:06")));
         }
     }

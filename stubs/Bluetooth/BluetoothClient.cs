@@ -104,19 +104,18 @@ namespace InTheHand.Net.Sockets
             return DevicesInRange().Take(maxDevices).ToArray();
         }
 
-        /// <summary>Connects to the device's endpoint and calls back once the connection is made.</summary>
+        /// <summary>Starts connecting to the device's endpoint and calls back once the attempt ends.</summary>
         public IAsyncResult BeginConnect(BluetoothAddress remoteAddress, Guid service, AsyncCallback requestCallback, object state)
         {
             BluetoothDeviceInfo device = DevicesInRange().First(d => d.DeviceAddress.Equals(remoteAddress));
-            return connection.BeginConnect(device.Host, device.Port, result =>
-            {
-                // A device that does not answer leaves the client unconnected, and GetStream says so.
-                try { connection.EndConnect(result); }
-                catch (SocketException) { }
-                requestCallback?.Invoke(result);
-            }, state);
+            return connection.BeginConnect(device.Host, device.Port, requestCallback, state);
         }
 
+        /// <summary>Completes the connection, or throws a SocketException when the device does not answer.</summary>
+        public void EndConnect(IAsyncResult asyncResult) => connection.EndConnect(asyncResult);
+
         public NetworkStream GetStream() => connection.GetStream();
+
+        public void Close() => connection.Close();
     }
 }
