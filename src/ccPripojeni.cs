@@ -67,8 +67,8 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                     return;
                 // Items are the BluetoothDeviceInfo objects added in hledani, so the cast holds
                 // for any selection.
-                BluetoothDeviceInfo asd = (BluetoothDeviceInfo)cmbBox_nazevPortu.SelectedItem;
-                bool paired = BluetoothSecurity.PairRequest(asd.DeviceAddress, pinPar);
+                BluetoothDeviceInfo device = (BluetoothDeviceInfo)cmbBox_nazevPortu.SelectedItem;
+                bool paired = BluetoothSecurity.PairRequest(device.DeviceAddress, pinPar);
 
                 if (paired == true)
                 {
@@ -77,7 +77,7 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
                     bocniPanel_menuPripojeni.Top = btn_najit.Top;
                     btn_odpoj.Image = Properties.Resources.ODPOJikonaWhite;
                     btn_odpoj.Enabled = true;
-                    localClient.BeginConnect(asd.DeviceAddress, BluetoothService.SerialPort, new AsyncCallback(Connect), asd);
+                    localClient.BeginConnect(device.DeviceAddress, BluetoothService.SerialPort, new AsyncCallback(Connect), device);
                     MessageBox.Show("Párování se zařízením " + cmbBox_nazevPortu.Text + " proběhlo úspěšně", "Spárováno se zařízením " + cmbBox_nazevPortu.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
