@@ -139,8 +139,6 @@ namespace BrareVel.BezdratovaCasomira.WinFormsApp
             BluetoothDeviceInfo[] bluetoothDevices = localClient.DiscoverDevices(8, false, false, false, true);
             this.Invoke((MethodInvoker)(() => cmbBox_nazevPortu.Enabled = true));
 
-            List<string> devices = new List<string>();
-
             foreach (BluetoothDeviceInfo device in bluetoothDevices)
             {
                 // Each foreach iteration has its own device variable, so every queued lambda adds
